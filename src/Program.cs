@@ -1,0 +1,14 @@
+namespace WindowsApplication1
+{
+	using System;
+	using System.Windows.Forms;
+
+	static class Program
+	{
+		[STAThread]
+		static void Main()
+		{
+			Application.Run(new frm_Typing());
+		}
+	}
+}
