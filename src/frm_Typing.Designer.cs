@@ -71,6 +71,11 @@ namespace WindowsApplication1
 
 		private void Button2_Click(object sender, System.EventArgs e)
 		{
+			if (!Microsoft.VisualBasic.Information.IsNumeric(this.DomainUpDown1.Text) || Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(this.DomainUpDown1.Text) < 0 || Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(this.DomainUpDown1.Text) > int.MaxValue)
+			{
+				this.lblResult.Text = "เวลาไม่ถูกต้อง | wrong time";
+				return;
+			}
 			this.doRefresh();
 			this.DomainUpDown1.Enabled = false;
 			this.t = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(this.DomainUpDown1.Text);

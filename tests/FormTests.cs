@@ -91,6 +91,13 @@ namespace WindowsApplication1.Tests
 		{
 			using (var form = Open())
 			{
+				foreach (var wrong in new[] { "abc", "-5", "9999999999" })
+				{
+					Accept(form, wrong);
+					Assert.Equal("เวลาไม่ถูกต้อง | wrong time", Find<Label>(form, "lblResult").Text);
+					Assert.True(Find<DomainUpDown>(form, "DomainUpDown1").Enabled);
+					Assert.False(Find<TextBox>(form, "txtInput").Enabled);
+				}
 				Accept(form, "5");
 				var progress = Find<ProgressBar>(form, "ProgressBar1");
 				Assert.Equal("5", Find<Label>(form, "lblTime").Text);
