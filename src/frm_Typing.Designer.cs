@@ -93,8 +93,7 @@ namespace WindowsApplication1
 			this.t = 0;
 			this.setData();
 			this.lstData.Items.Clear();
-			int loopTo = this.word.Length - 1;
-			for (int a = 0; a <= loopTo; a++)
+			for (int a = 0; a < this.word.Length; a++)
 				this.lstData.Items.Add(this.word[a]);
 			this.lblShow.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(this.lstData.Items[0]);
 			this.DomainUpDown1.Enabled = true;
@@ -572,14 +571,11 @@ namespace WindowsApplication1
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value1 = Button3_Click;
-				System.Windows.Forms.Button tempVar = this._Button3;
-				if (tempVar != null)
-					tempVar.Click -= value1;
+				if (this._Button3 != null)
+					this._Button3.Click -= Button3_Click;
 				this._Button3 = value;
-				tempVar = this._Button3;
-				if (tempVar != null)
-					tempVar.Click += value1;
+				if (this._Button3 != null)
+					this._Button3.Click += Button3_Click;
 			}
 		}
 
@@ -631,14 +627,11 @@ namespace WindowsApplication1
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value1 = Button2_Click;
-				System.Windows.Forms.Button tempVar = this._Button2;
-				if (tempVar != null)
-					tempVar.Click -= value1;
+				if (this._Button2 != null)
+					this._Button2.Click -= Button2_Click;
 				this._Button2 = value;
-				tempVar = this._Button2;
-				if (tempVar != null)
-					tempVar.Click += value1;
+				if (this._Button2 != null)
+					this._Button2.Click += Button2_Click;
 			}
 		}
 
@@ -690,14 +683,11 @@ namespace WindowsApplication1
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value1 = Button1_Click;
-				System.Windows.Forms.Button tempVar = this._Button1;
-				if (tempVar != null)
-					tempVar.Click -= value1;
+				if (this._Button1 != null)
+					this._Button1.Click -= Button1_Click;
 				this._Button1 = value;
-				tempVar = this._Button1;
-				if (tempVar != null)
-					tempVar.Click += value1;
+				if (this._Button1 != null)
+					this._Button1.Click += Button1_Click;
 			}
 		}
 
@@ -723,14 +713,11 @@ namespace WindowsApplication1
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				KeyPressEventHandler value1 = txtInput_KeyPress;
-				System.Windows.Forms.TextBox tempVar = this._txtInput;
-				if (tempVar != null)
-					tempVar.KeyPress -= value1;
+				if (this._txtInput != null)
+					this._txtInput.KeyPress -= txtInput_KeyPress;
 				this._txtInput = value;
-				tempVar = this._txtInput;
-				if (tempVar != null)
-					tempVar.KeyPress += value1;
+				if (this._txtInput != null)
+					this._txtInput.KeyPress += txtInput_KeyPress;
 			}
 		}
 
@@ -769,14 +756,11 @@ namespace WindowsApplication1
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value1 = Timer1_Tick;
-				System.Windows.Forms.Timer tempVar = this._Timer1;
-				if (tempVar != null)
-					tempVar.Tick -= value1;
+				if (this._Timer1 != null)
+					this._Timer1.Tick -= Timer1_Tick;
 				this._Timer1 = value;
-				tempVar = this._Timer1;
-				if (tempVar != null)
-					tempVar.Tick += value1;
+				if (this._Timer1 != null)
+					this._Timer1.Tick += Timer1_Tick;
 			}
 		}
 
