@@ -133,7 +133,7 @@ namespace WindowsApplication1
 			{
 				this.lblResult.Text = "กำลังพิมพ์...";
 				this.Timer1.Enabled = true;
-				if (Microsoft.VisualBasic.Strings.Asc(e.KeyChar) == 13)
+				if (e.KeyChar == Microsoft.VisualBasic.ControlChars.Cr)
 				{
 					if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(this.lblShow.Text, this.txtInput.Text, false) == 0)
 					{
