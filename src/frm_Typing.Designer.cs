@@ -59,7 +59,7 @@ namespace WindowsApplication1
 
 		public frm_Typing()
 		{
-			base.Load += Form1_Load;
+			base.Load += frm_Typing_Load;
 			this.ind = 67;
 			this.word = new string[this.ind + 1];
 			this.InitializeComponent();
@@ -120,7 +120,7 @@ namespace WindowsApplication1
 			}
 		}
 
-		private void Form1_Load(object sender, System.EventArgs e)
+		private void frm_Typing_Load(object sender, System.EventArgs e)
 		{
 			this.DomainUpDown1.Enabled = false;
 			this.Text = "Typing VB ConTest V.3.0 By Jane Doe";
